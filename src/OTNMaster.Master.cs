@@ -11,7 +11,7 @@ using OTN.Library.Security;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 
-partial class OTNMaster : System.Web.UI.MasterPage
+public partial class OTNMaster : System.Web.UI.MasterPage
 {
     protected void Page_Load(object sender, EventArgs e)
     {

@@ -16,7 +16,7 @@ using OTN.Model;
 using System.Data.OleDb;
 using OTN.Library.Constant;
 
-partial class Test : System.Web.UI.Page
+public partial class Test : System.Web.UI.Page
 {
     protected void Page_Load(object sender, EventArgs e)
     {
