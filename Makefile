@@ -10,5 +10,5 @@ src/App_Data/OTN.db:
 start: build
 	fastcgi-mono-server4 --applications=/:$(CURDIR)/src --socket=tcp:127.0.0.1:9000 & trap 'kill $$!' INT TERM EXIT; nginx -p $(CURDIR) -c stubs/nginx.conf
 
-test: build
+test:
 	bash tests/run
